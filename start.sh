@@ -9,6 +9,7 @@ SITE=$(realpath "${SITE:-web}")
 dotnet build src/Indent.csproj -nologo -v q
 [ -f "$SITE/App_Data/Indent.db" ] || sqlite3 "$SITE/App_Data/Indent.db" < web/App_Data/Indent.sql
 RUN=$(mktemp -d)
+chmod 755 "$RUN"
 trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$RUN"' EXIT
 trap 'exit 0' INT TERM
 sed -e "s#@RUN@#$RUN#; s#@PORT@#$PORT#; s#@FCGI@#$((PORT + 1))#; s#@SITE@#$SITE#; s#@HOST@#$PWD/host#" host/nginx.conf > "$RUN/nginx.conf"

@@ -1,7 +1,9 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Globalization;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Mono.Data.Sqlite;
 
@@ -9,14 +11,24 @@ public class StoreNewRequisition : Page
 {
     protected Repeater RptrStoreRequestTable;
     protected Repeater RptrStoreReqListing;
+    protected HtmlSelect ddlReqTo;
+    protected HtmlSelect ddlPriority;
+    protected Button btnSave;
 
     static readonly string[] LineFields = { "ItemCode", "Category", "Pack", "ItemName", "Unit", "Qty", "Stock", "Consumption", "Days", "Remarks" };
+    static readonly string[] FooterIds = { "txtItemCode", "txtCategory", "txtPack", "txtItemName", "ddlUnit", "txtQty", "txtStock", "txtConsumption", "txtDays", "txtRemarks" };
 
     protected void Page_Load(object sender, EventArgs e)
     {
         RptrStoreRequestTable.ItemDataBound += RptrStoreRequestTable_ItemDataBound;
+        RptrStoreRequestTable.ItemCommand += RptrStoreRequestTable_ItemCommand;
         if (!IsPostBack)
         {
+            ddlReqTo.DataSource = Query("SELECT 'S' || StoreCode AS Code, StoreDesc AS Description FROM Store " +
+                "UNION ALL SELECT 'P' || PharmCode, PharmDesc FROM Pharmacy");
+            ddlReqTo.DataTextField = "Description";
+            ddlReqTo.DataValueField = "Code";
+            ddlReqTo.DataBind();
             BindLines(NewLines());
             BindListing();
         }
@@ -30,6 +42,71 @@ public class StoreNewRequisition : Page
             e.Item.Controls.Clear();
             RptrStoreRequestTable.FooterTemplate.InstantiateIn(e.Item);
         }
+    }
+
+    void RptrStoreRequestTable_ItemCommand(object source, RepeaterCommandEventArgs e)
+    {
+        DataTable lines = (DataTable)ViewState["Lines"];
+        if (e.CommandName == "AddRow")
+        {
+            object[] line = new object[FooterIds.Length];
+            for (int i = 0; i < line.Length; i++)
+                line[i] = Request.Form[e.Item.FindControl(FooterIds[i]).UniqueID];
+            decimal qty;
+            if (string.IsNullOrWhiteSpace((string)line[3]) ||
+                !decimal.TryParse((string)line[5], NumberStyles.Number, CultureInfo.InvariantCulture, out qty) || qty <= 0)
+            {
+                Alert("Enter the item name and a quantity above zero.");
+                return;
+            }
+            lines.Rows.Add(line);
+        }
+        // AddRow and ClearTxt: the footer, built anew, is empty.
+        BindLines(lines);
+    }
+
+    protected void btnSave_Click(object sender, EventArgs e)
+    {
+        DataTable lines = (DataTable)ViewState["Lines"];
+        if (lines.Rows.Count == 0)
+        {
+            Alert("Add the items to request before saving.");
+            return;
+        }
+        string reqTo = ddlReqTo.Value.Substring(0, 1);
+        string code = ddlReqTo.Value.Substring(1);
+        using (SqliteConnection connection = OpenConnection())
+        using (SqliteTransaction transaction = connection.BeginTransaction())
+        {
+            object slno = Execute(connection, "INSERT INTO StoreRequisition (ReqDate, ReqUser, ReqTo, StoreCode, PharmCode, ReqPriprity, ReqCancel) " +
+                "VALUES (@ReqDate, @ReqUser, @ReqTo, @StoreCode, @PharmCode, @ReqPriprity, @ReqCancel); SELECT last_insert_rowid()",
+                "@ReqDate", DateTime.Now, "@ReqUser", Request.ServerVariables["REMOTE_USER"], "@ReqTo", reqTo,
+                "@StoreCode", reqTo == "S" ? code : null, "@PharmCode", reqTo == "P" ? code : null,
+                "@ReqPriprity", ddlPriority.Value, "@ReqCancel", "N");
+            Execute(connection, "UPDATE StoreRequisition SET SrNo = @SrNo WHERE StoreReqSlno = @StoreReqSlno",
+                "@SrNo", "SR/" + Convert.ToInt64(slno).ToString("00000"), "@StoreReqSlno", slno);
+            foreach (DataRow line in lines.Rows)
+            {
+                object[] parameters = new object[LineFields.Length * 2 + 2];
+                parameters[0] = "@StoreReqSlno";
+                parameters[1] = slno;
+                for (int i = 0; i < LineFields.Length; i++)
+                {
+                    parameters[i * 2 + 2] = "@" + LineFields[i];
+                    parameters[i * 2 + 3] = line[i];
+                }
+                Execute(connection, "INSERT INTO StoreRequisitionDetail (StoreReqSlno, " + string.Join(", ", LineFields) +
+                    ") VALUES (@StoreReqSlno, @" + string.Join(", @", LineFields) + ")", parameters);
+            }
+            transaction.Commit();
+        }
+        BindLines(NewLines());
+        BindListing();
+    }
+
+    void Alert(string message)
+    {
+        ClientScript.RegisterStartupScript(GetType(), "alert", "alert('" + message + "');", true);
     }
 
     static DataTable NewLines()
@@ -69,6 +146,12 @@ public class StoreNewRequisition : Page
         for (int i = 0; i < parameters.Length; i += 2)
             command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
         return command;
+    }
+
+    static object Execute(SqliteConnection connection, string sql, params object[] parameters)
+    {
+        using (SqliteCommand command = Command(connection, sql, parameters))
+            return command.ExecuteScalar();
     }
 
     static DataTable Query(string sql, params object[] parameters)

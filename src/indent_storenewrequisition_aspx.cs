@@ -29,15 +29,82 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             @__ctrl.ID = "form1";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
-            System.Web.UI.WebControls.Repeater __ctrl1;
-            __ctrl1 = this.__BuildControlRptrStoreRequestTable();
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        Request To\r\n        "));
+            System.Web.UI.HtmlControls.HtmlSelect __ctrl1;
+            __ctrl1 = this.__BuildControlddlReqTo();
             __parser.AddParsedSubObject(__ctrl1);
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
-            System.Web.UI.WebControls.Repeater __ctrl2;
-            __ctrl2 = this.__BuildControlRptrStoreReqListing();
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        Priority\r\n        "));
+            System.Web.UI.HtmlControls.HtmlSelect __ctrl2;
+            __ctrl2 = this.__BuildControlddlPriority();
             __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.WebControls.Repeater __ctrl3;
+            __ctrl3 = this.__BuildControlRptrStoreRequestTable();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.WebControls.Button __ctrl4;
+            __ctrl4 = this.__BuildControlbtnSave();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            System.Web.UI.WebControls.Repeater __ctrl5;
+            __ctrl5 = this.__BuildControlRptrStoreReqListing();
+            __parser.AddParsedSubObject(__ctrl5);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlSelect __BuildControlddlReqTo() {
+            System.Web.UI.HtmlControls.HtmlSelect @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlSelect();
+            this.ddlReqTo = @__ctrl;
+            @__ctrl.ID = "ddlReqTo";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "L";
+            @__ctrl.Text = "Low";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control2() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "H";
+            @__ctrl.Text = "High";
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlSelect __BuildControlddlPriority() {
+            System.Web.UI.HtmlControls.HtmlSelect @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlSelect();
+            this.ddlPriority = @__ctrl;
+            @__ctrl.ID = "ddlPriority";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.WebControls.ListItem __ctrl1;
+            __ctrl1 = this.__BuildControl__control1();
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2;
+            __ctrl2 = this.__BuildControl__control2();
+            __parser.AddParsedSubObject(__ctrl2);
+            return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnSave() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnSave = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSave";
+            @__ctrl.Text = "Save";
+            @__ctrl.Click += new System.EventHandler(this.btnSave_Click);
             return @__ctrl;
         }
 

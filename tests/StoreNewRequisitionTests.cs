@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class StoreNewRequisitionTests : IClassFixture<Site>
@@ -15,6 +17,12 @@ public class StoreNewRequisitionTests : IClassFixture<Site>
     static string Row(string page, string srNo)
     {
         return page.Split(new[] { "<tr>" }, StringSplitOptions.None).Single(row => row.Contains(srNo));
+    }
+
+    string AddLine(string page, string code, string itemName, string qty)
+    {
+        return site.Post(page, "StoreReqImagebtnAdd", "txtItemCode", code, "txtCategory", "Tablet", "txtPack", "10s",
+            "txtItemName", itemName, "ddlUnit", "Strip", "txtQty", qty, "txtStock", "40", "txtConsumption", "3", "txtDays", "7", "txtRemarks", "After food");
     }
 
     void Insert(string srNo, string reqDate, string reqUser, string reqTo, object storeCode, object pharmCode, string priority, string cancel)
@@ -46,5 +54,63 @@ public class StoreNewRequisitionTests : IClassFixture<Site>
             "txtConsumption", "txtDays", "txtRemarks", "StoreReqImagebtnAdd", "StoreReqImagebtnClear" })
             Assert.StartsWith("RptrStoreRequestTable$", Site.Name(page, id));
         Assert.Contains("<option value=\"Box\">Box</option>", page);
+    }
+
+    [Fact]
+    public void AddItem_ShowsTheLinesInOrderAddedAndEmptiesTheFooter()
+    {
+        string page = AddLine(AddLine(site.Get(), "P100", "Paracetamol 500", "5"), "A250", "Amoxicillin 250", "2.5");
+
+        string[] rows = page.Split(new[] { "<tr>" }, StringSplitOptions.None);
+        string first = rows.Single(row => row.Contains("Paracetamol 500")), second = rows.Single(row => row.Contains("Amoxicillin 250"));
+        Assert.True(Array.IndexOf(rows, first) < Array.IndexOf(rows, second));
+        foreach (string shown in new[] { "P100", "Tablet", "10s", "Strip", "5", "40", "3", "7", "After food" })
+            Assert.Contains(shown, first);
+        Assert.Contains("A250", second);
+        Assert.Contains("2.5", second);
+        Assert.DoesNotContain("value=\"Amoxicillin 250\"", page);
+    }
+
+    [Fact]
+    public void AddItemAndSave_RejectWhatIsMissingWithAnAlert()
+    {
+        string page = AddLine(site.Get(), "P100", "", "5");
+        Assert.Contains("alert('Enter the item name and a quantity above zero.')", page);
+        Assert.Contains("value=\"P100\"", page);
+        page = AddLine(page, "P100", "Paracetamol 500", "0");
+        Assert.Contains("alert('Enter the item name and a quantity above zero.')", page);
+        Assert.DoesNotContain("<td>\r\n                                            Paracetamol 500", page);
+
+        long before = (long)site.Sql("SELECT COUNT(*) FROM StoreRequisition").Rows[0][0];
+        Assert.Contains("alert('Add the items to request before saving.')", site.Post(page, "btnSave"));
+        Assert.Equal(before, (long)site.Sql("SELECT COUNT(*) FROM StoreRequisition").Rows[0][0]);
+    }
+
+    [Fact]
+    public void Clear_EmptiesTheFooterAndKeepsTheLines()
+    {
+        string page = AddLine(site.Get(), "P100", "Paracetamol 500", "5");
+        page = site.Post(page, "StoreReqImagebtnClear", "txtItemCode", "X9", "txtItemName", "Typed name", "ddlUnit", "Box", "txtQty", "4", "txtRemarks", "Typed remark");
+
+        Assert.Contains("Paracetamol 500", page);
+        Assert.DoesNotContain("X9", page);
+        Assert.DoesNotContain("Typed", page);
+        Assert.DoesNotContain("selected", page.Substring(page.IndexOf("ddlUnit")));
+    }
+
+    [Fact]
+    public void Save_WritesTheRequisitionThatThenHeadsTheListing()
+    {
+        string page = AddLine(AddLine(site.Get(), "P100", "Paracetamol 500", "5"), "A250", "Amoxicillin 250", "2");
+        page = site.Post(page, "btnSave", "ddlReqTo", "P1", "ddlPriority", "H");
+
+        string first = page.Split(new[] { "<tr>" }, StringSplitOptions.None).First(row => row.Contains("hdnDocNo"));
+        foreach (string shown in new[] { "SR/", DateTime.Now.ToString("dd/MM/yyyy"), "Anita", "Main Pharmacy", "<b>High</b>" })
+            Assert.Contains(shown, first);
+        string slno = Regex.Match(first, "hidSlno[^>]*value=\"(\\d+)\"").Groups[1].Value;
+        Assert.Contains("SR/" + slno.PadLeft(5, '0'), first);
+        Assert.Equal(new[] { "Paracetamol 500", "Amoxicillin 250" }, site.Sql("SELECT ItemName FROM StoreRequisitionDetail WHERE StoreReqSlno = @StoreReqSlno",
+            "@StoreReqSlno", slno).Rows.Cast<DataRow>().Select(row => (string)row[0]));
+        Assert.DoesNotContain("Paracetamol 500", page);
     }
 }
