@@ -22,6 +22,7 @@ public class StoreNewRequisition : Page
     {
         RptrStoreRequestTable.ItemDataBound += RptrStoreRequestTable_ItemDataBound;
         RptrStoreRequestTable.ItemCommand += RptrStoreRequestTable_ItemCommand;
+        RptrStoreReqListing.ItemCommand += RptrStoreReqListing_ItemCommand;
         if (!IsPostBack)
         {
             ddlReqTo.DataSource = Query("SELECT 'S' || StoreCode AS Code, StoreDesc AS Description FROM Store " +
@@ -65,6 +66,30 @@ public class StoreNewRequisition : Page
         BindLines(lines);
     }
 
+    void RptrStoreReqListing_ItemCommand(object source, RepeaterCommandEventArgs e)
+    {
+        if (e.CommandName == "DeleteRow")
+        {
+            using (SqliteConnection connection = OpenConnection())
+                Execute(connection, "UPDATE StoreRequisition SET ReqCancel = @ReqCancel WHERE StoreReqSlno = @StoreReqSlno",
+                    "@ReqCancel", "Y", "@StoreReqSlno", e.CommandArgument);
+            BindListing();
+        }
+        else if (e.CommandName == "EditRow")
+        {
+            DataRow request = Query("SELECT ReqTo, StoreCode, PharmCode, ReqPriprity FROM StoreRequisition WHERE StoreReqSlno = @StoreReqSlno",
+                "@StoreReqSlno", e.CommandArgument).Rows[0];
+            ddlReqTo.Value = request["ReqTo"] + Convert.ToString(request[(string)request["ReqTo"] == "P" ? "PharmCode" : "StoreCode"]);
+            ddlPriority.Value = (string)request["ReqPriprity"];
+            DataTable lines = NewLines();
+            foreach (DataRow line in Query("SELECT " + string.Join(", ", LineFields) + " FROM StoreRequisitionDetail " +
+                "WHERE StoreReqSlno = @StoreReqSlno ORDER BY rowid", "@StoreReqSlno", e.CommandArgument).Rows)
+                lines.Rows.Add(line.ItemArray);
+            ViewState["StoreReqSlno"] = e.CommandArgument;
+            BindLines(lines);
+        }
+    }
+
     protected void btnSave_Click(object sender, EventArgs e)
     {
         DataTable lines = (DataTable)ViewState["Lines"];
@@ -78,13 +103,19 @@ public class StoreNewRequisition : Page
         using (SqliteConnection connection = OpenConnection())
         using (SqliteTransaction transaction = connection.BeginTransaction())
         {
-            object slno = Execute(connection, "INSERT INTO StoreRequisition (ReqDate, ReqUser, ReqTo, StoreCode, PharmCode, ReqPriprity, ReqCancel) " +
-                "VALUES (@ReqDate, @ReqUser, @ReqTo, @StoreCode, @PharmCode, @ReqPriprity, @ReqCancel); SELECT last_insert_rowid()",
-                "@ReqDate", DateTime.Now, "@ReqUser", Request.ServerVariables["REMOTE_USER"], "@ReqTo", reqTo,
-                "@StoreCode", reqTo == "S" ? code : null, "@PharmCode", reqTo == "P" ? code : null,
-                "@ReqPriprity", ddlPriority.Value, "@ReqCancel", "N");
-            Execute(connection, "UPDATE StoreRequisition SET SrNo = @SrNo WHERE StoreReqSlno = @StoreReqSlno",
-                "@SrNo", "SR/" + Convert.ToInt64(slno).ToString("00000"), "@StoreReqSlno", slno);
+            // A requisition loaded by Edit is updated; SrNo, ReqDate and ReqUser stay.
+            object slno = ViewState["StoreReqSlno"];
+            if (slno == null)
+            {
+                slno = Execute(connection, "INSERT INTO StoreRequisition (ReqDate, ReqUser, ReqCancel) VALUES (@ReqDate, @ReqUser, @ReqCancel); " +
+                    "SELECT last_insert_rowid()", "@ReqDate", DateTime.Now, "@ReqUser", Request.ServerVariables["REMOTE_USER"], "@ReqCancel", "N");
+                Execute(connection, "UPDATE StoreRequisition SET SrNo = @SrNo WHERE StoreReqSlno = @StoreReqSlno",
+                    "@SrNo", "SR/" + Convert.ToInt64(slno).ToString("00000"), "@StoreReqSlno", slno);
+            }
+            Execute(connection, "UPDATE StoreRequisition SET ReqTo = @ReqTo, StoreCode = @StoreCode, PharmCode = @PharmCode, " +
+                "ReqPriprity = @ReqPriprity WHERE StoreReqSlno = @StoreReqSlno", "@ReqTo", reqTo, "@StoreCode", reqTo == "S" ? code : null,
+                "@PharmCode", reqTo == "P" ? code : null, "@ReqPriprity", ddlPriority.Value, "@StoreReqSlno", slno);
+            Execute(connection, "DELETE FROM StoreRequisitionDetail WHERE StoreReqSlno = @StoreReqSlno", "@StoreReqSlno", slno);
             foreach (DataRow line in lines.Rows)
             {
                 object[] parameters = new object[LineFields.Length * 2 + 2];
@@ -100,6 +131,7 @@ public class StoreNewRequisition : Page
             }
             transaction.Commit();
         }
+        ViewState.Remove("StoreReqSlno");
         BindLines(NewLines());
         BindListing();
     }

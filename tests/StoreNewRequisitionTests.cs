@@ -19,6 +19,14 @@ public class StoreNewRequisitionTests : IClassFixture<Site>
         return page.Split(new[] { "<tr>" }, StringSplitOptions.None).Single(row => row.Contains(srNo));
     }
 
+    // The listing's first row, and the StoreReqSlno that it holds.
+    static string FirstRow(string page, out string slno)
+    {
+        string row = page.Split(new[] { "<tr>" }, StringSplitOptions.None).First(r => r.Contains("hdnDocNo"));
+        slno = Regex.Match(row, "hidSlno[^>]*value=\"(\\d+)\"").Groups[1].Value;
+        return row;
+    }
+
     string AddLine(string page, string code, string itemName, string qty)
     {
         return site.Post(page, "StoreReqImagebtnAdd", "txtItemCode", code, "txtCategory", "Tablet", "txtPack", "10s",
@@ -104,13 +112,48 @@ public class StoreNewRequisitionTests : IClassFixture<Site>
         string page = AddLine(AddLine(site.Get(), "P100", "Paracetamol 500", "5"), "A250", "Amoxicillin 250", "2");
         page = site.Post(page, "btnSave", "ddlReqTo", "P1", "ddlPriority", "H");
 
-        string first = page.Split(new[] { "<tr>" }, StringSplitOptions.None).First(row => row.Contains("hdnDocNo"));
+        string slno, first = FirstRow(page, out slno);
         foreach (string shown in new[] { "SR/", DateTime.Now.ToString("dd/MM/yyyy"), "Anita", "Main Pharmacy", "<b>High</b>" })
             Assert.Contains(shown, first);
-        string slno = Regex.Match(first, "hidSlno[^>]*value=\"(\\d+)\"").Groups[1].Value;
         Assert.Contains("SR/" + slno.PadLeft(5, '0'), first);
         Assert.Equal(new[] { "Paracetamol 500", "Amoxicillin 250" }, site.Sql("SELECT ItemName FROM StoreRequisitionDetail WHERE StoreReqSlno = @StoreReqSlno",
             "@StoreReqSlno", slno).Rows.Cast<DataRow>().Select(row => (string)row[0]));
         Assert.DoesNotContain("Paracetamol 500", page);
+    }
+
+    [Fact]
+    public void Edit_LoadsTheRequisitionAndSaveUpdatesIt()
+    {
+        string page = AddLine(AddLine(site.Get(), "P100", "Paracetamol 500", "5"), "A250", "Amoxicillin 250", "2");
+        page = site.Post(page, "btnSave", "ddlReqTo", "P2", "ddlPriority", "L");
+        string slno, row = FirstRow(page, out slno), srNo = "SR/" + slno.PadLeft(5, '0');
+
+        page = site.Post(page, Regex.Match(row, "name=\"([^\"]*ListingimgEdit)\"").Groups[1].Value);
+        Assert.Contains("Paracetamol 500", page);
+        Assert.Contains("Amoxicillin 250", page);
+        Assert.Matches("<option selected=\"selected\" value=\"P2\">", page);
+        Assert.Matches("<option selected=\"selected\" value=\"L\">", page);
+        page = site.Post(AddLine(page, "G300", "Gauze Swab", "10"), "btnSave", "ddlPriority", "H");
+
+        row = Row(page, srNo);
+        Assert.Contains("<b>High</b>", row);
+        Assert.Contains("Outpatient Pharmacy", row);
+        Assert.Equal(3, site.Sql("SELECT * FROM StoreRequisitionDetail WHERE StoreReqSlno = @StoreReqSlno", "@StoreReqSlno", slno).Rows.Count);
+        Assert.Equal(srNo, site.Sql("SELECT SrNo FROM StoreRequisition WHERE StoreReqSlno = @StoreReqSlno", "@StoreReqSlno", slno).Rows[0][0]);
+        Assert.DoesNotContain("Gauze Swab", page);
+    }
+
+    [Fact]
+    public void Delete_CancelsTheRequisition()
+    {
+        Insert("SR/90003", "2026-03-06 08:00:00", "ravi kumar", "S", 1, DBNull.Value, "L", "N");
+        string page = site.Get();
+
+        page = site.Post(page, Regex.Match(Row(page, "SR/90003"), "name=\"([^\"]*ListingimgDelete)\"").Groups[1].Value);
+        string row = Row(page, "SR/90003");
+        Assert.Contains("<b>Cancelled</b>", row);
+        Assert.DoesNotContain("ListingimgEdit", row);
+        Assert.DoesNotContain("ListingimgDelete", row);
+        Assert.Equal("Y", site.Sql("SELECT ReqCancel FROM StoreRequisition WHERE SrNo = @SrNo", "@SrNo", "SR/90003").Rows[0][0]);
     }
 }
