@@ -9,10 +9,9 @@ SITE=$(realpath "${SITE:-web}")
 dotnet build src/Indent.csproj -nologo -v q
 [ -f "$SITE/App_Data/Indent.db" ] || sqlite3 "$SITE/App_Data/Indent.db" < web/App_Data/Indent.sql
 RUN=$(mktemp -d)
-chmod 755 "$RUN"
 trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$RUN"' EXIT
 trap 'exit 0' INT TERM
-sed -e "s#@RUN@#$RUN#; s#@PORT@#$PORT#; s#@FCGI@#$((PORT + 1))#; s#@SITE@#$SITE#; s#@HOST@#$PWD/host#" host/nginx.conf > "$RUN/nginx.conf"
+sed -e "s#@USER@#$(id -un)#; s#@RUN@#$RUN#; s#@PORT@#$PORT#; s#@FCGI@#$((PORT + 1))#; s#@SITE@#$SITE#; s#@HOST@#$PWD/host#" host/nginx.conf > "$RUN/nginx.conf"
 fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:$((PORT + 1)) &
 nginx -p "$RUN" -c "$RUN/nginx.conf" &
 echo "Serving http://127.0.0.1:$PORT/Indent/StoreNewRequisition.aspx"
