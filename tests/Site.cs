@@ -63,13 +63,14 @@ public sealed class Site : IDisposable
                 WebUtility.HtmlDecode(Regex.Match(input.Value, "value=\"([^\"]*)\"").Groups[1].Value);
         for (int i = 0; i < fields.Length; i += 2)
             form[Name(page, fields[i])] = fields[i + 1];
-        if (Regex.IsMatch(page, "type=\"image\" name=\"" + Regex.Escape(Name(page, button))))
+        string name = Name(page, button);
+        if (Regex.IsMatch(page, "type=\"image\" name=\"" + Regex.Escape(name)))
         {
-            form[Name(page, button) + ".x"] = "1";
-            form[Name(page, button) + ".y"] = "1";
+            form[name + ".x"] = "1";
+            form[name + ".y"] = "1";
         }
         else
-            form[Name(page, button)] = button;
+            form[name] = button;
         using (WebClient client = Client())
             return Encoding.UTF8.GetString(client.UploadValues(Url, form));
     }
