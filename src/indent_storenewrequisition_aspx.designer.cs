@@ -37,12 +37,12 @@ namespace ASP {
             @__ctrl = new ImageButton();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ImageUrl = "../Img/OK.png";
+            @__ctrl.ImageUrl = "../Img/OK.png";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px; width: 16px; height: 16px;");
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CommandName = "AddRow";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CssClass = "NewButton";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ID = "StoreReqImagebtnAdd";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ToolTip = "Add Item";
+            @__ctrl.CommandName = "AddRow";
+            @__ctrl.CssClass = "NewButton";
+            @__ctrl.ID = "StoreReqImagebtnAdd";
+            @__ctrl.ToolTip = "Add Item";
             return @__ctrl;
         }
 
@@ -52,12 +52,12 @@ namespace ASP {
             @__ctrl = new ImageButton();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ImageUrl = "../Img/Clear.png";
+            @__ctrl.ImageUrl = "../Img/Clear.png";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px; width: 16px; height: 16px;");
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CommandName = "ClearTxt";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CssClass = "NewButton";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ID = "StoreReqImagebtnClear";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ToolTip = "Clear";
+            @__ctrl.CommandName = "ClearTxt";
+            @__ctrl.CssClass = "NewButton";
+            @__ctrl.ID = "StoreReqImagebtnClear";
+            @__ctrl.ToolTip = "Clear";
             return @__ctrl;
         }
 
@@ -298,12 +298,12 @@ namespace ASP {
             @__ctrl = new ImageButton();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ImageUrl = "../Img/Edit.png";
+            @__ctrl.ImageUrl = "../Img/Edit.png";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px; width: 16px; height: 16px; margin-top: 0px;");
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CommandName = "EditRow";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CssClass = "NewButton";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ID = "ListingimgEdit";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ToolTip = "Edit Request";
+            @__ctrl.CommandName = "EditRow";
+            @__ctrl.CssClass = "NewButton";
+            @__ctrl.ID = "ListingimgEdit";
+            @__ctrl.ToolTip = "Edit Request";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control100);
             return @__ctrl;
         }
@@ -322,12 +322,12 @@ namespace ASP {
             @__ctrl = new ImageButton();
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ID = "ListingimgDelete";
+            @__ctrl.ID = "ListingimgDelete";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "padding: 1px; width: 16px; height: 16px; margin-top: 0px;");
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CssClass = "NewButton";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ImageUrl = "../Img/Clear.png";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).ToolTip = "Delete Request";
-            ((System.Web.UI.WebControls.ImageButton)(@__ctrl)).CommandName = "DeleteRow";
+            @__ctrl.CssClass = "NewButton";
+            @__ctrl.ImageUrl = "../Img/Clear.png";
+            @__ctrl.ToolTip = "Delete Request";
+            @__ctrl.CommandName = "DeleteRow";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control101);
             return @__ctrl;
         }
